@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class GateReset : MonoBehaviour {
+	public static bool isReset = true;
+}
