@@ -19,12 +19,15 @@ static class Host {
 
 		Input.keys.Add(KeyCode.C);
 		MonoBehaviour.Frame(0.5f);
-		Input.keys.Clear();
 		MonoBehaviour.Frame(0.5f);
 		trigger.OnTriggerEnter(other);
 		trigger.OnTriggerExit(other);
 		SendGate();
-		MonoBehaviour.Frame(2);
+		MonoBehaviour.Frame(1);
+		SendGate();
+		MonoBehaviour.Frame(1.5f);
+		Debug.Log(GateReset.isReset);
+		MonoBehaviour.Frame(0.5f);
 		Debug.Log(GateReset.isReset);
 	}
 }

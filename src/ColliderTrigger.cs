@@ -19,8 +19,8 @@ public class ColliderTrigger : MonoBehaviour {
 			// Acceleration mode ignores the gate's mass.
 			collider.gameObject.GetComponent<Rigidbody>().AddForce(transform.forward * 5000, ForceMode.Acceleration);
 			collider.gameObject.GetComponent<Rigidbody>().useGravity = true;
-			// Every gate queues its own call, so an earlier timer can restore isReset before a
-			// later gate's two seconds end.
+			// Two seconds count from the last gate.
+			CancelInvoke("Reset");
 			Invoke("Reset", 2);
 		}
 	}

@@ -32,8 +32,8 @@ public class ScreenShot : MonoBehaviour
 				
 				// for screenshot
 				// 'c'(KeyCode : 99)
-				if (Input.GetKey (KeyCode.C)) {
-						// Runs on every frame the key is held, so each frame saves a new file,
+				if (Input.GetKeyDown (KeyCode.C)) {
+						// Runs once a press, so each press saves a new file,
 						// numbered from ScreenShot1.png.
 						count++;
 						Debug.Log ("ScreenShot" + count + "created");

@@ -36,6 +36,7 @@ namespace UnityEngine {
 		static List<(float time, MonoBehaviour target, string name)> queue = new();
 		bool started;
 		public void Invoke(string name, float seconds) => queue.Add((time + seconds, this, name));
+		public void CancelInvoke(string name) => queue.RemoveAll(call => call.target == this && call.name == name);
 		void Call(string name) => GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);
 
 		// The engine's part of a frame.
@@ -45,6 +46,7 @@ namespace UnityEngine {
 				behaviour.started = true;
 				behaviour.Call("Update");
 			}
+			Input.keys.Clear();
 			time += seconds;
 			foreach (var call in queue.Where(c => c.time <= time).ToList()) {
 				queue.Remove(call);
@@ -55,7 +57,7 @@ namespace UnityEngine {
 
 	public static class Input {
 		public static HashSet<KeyCode> keys = new();
-		public static bool GetKey(KeyCode key) => keys.Contains(key);
+		public static bool GetKeyDown(KeyCode key) => keys.Contains(key);
 	}
 	public static class Debug {
 		public static void Log(object message) => Console.WriteLine(message);
